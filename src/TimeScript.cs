@@ -31,6 +31,14 @@ public partial class TimeScript : MonoBehaviour {
 
 	public Savescript Autosavej;
 
+	public GameObject[] events = new GameObject[28];
+	public GameObject[] special = new GameObject[2];
+	public SpriteRenderer[] crisis = new SpriteRenderer[5];
+	public TextMesh[] crisis_color = new TextMesh[5];
+	public Sprite[] crisis_spr = new Sprite[2];
+	public YugoMapManager[] re_war;
+	public TextMesh date;
+
 	private bool pastDate(int day, int month, int year)
 	{
 		
@@ -161,6 +169,32 @@ public partial class TimeScript : MonoBehaviour {
 		if (global1.data [0] >= 49 && global1.data [0] <= 51) {
 			CheckYugoWars ();
 		}
+	}
+
+	// One turn is one day. Past the month's last day the month goes up (Awake rolls 13 over),
+	// the game autosaves and leaves for the economy screen, and nothing else runs.
+	private void Repaint(bool next_day)
+	{
+		if (next_day) {
+			global1.data [19]++;
+			if (global1.data [19] > System.DateTime.DaysInMonth (global1.data [21], global1.data [20])) {
+				global1.data [19] = 1;
+				global1.data [20]++;
+				Autosasvemethod ();
+				goto_economy.OnMouseDown ();
+				return;
+			}
+			if (global1.data [0] >= 49 && global1.data [0] <= 51) {
+				YugoModifiesChanges ();
+				YugoEvents ();
+				CheckYugoWars ();
+			}
+			if (vybory) {
+				Reelect ();
+			}
+			Recrisis ();
+		}
+		date.text = global1.data [19] + "." + global1.data [20] + "." + global1.data [21];
 	}
 
 	private void Autosasvemethod(){
@@ -576,6 +610,7 @@ public partial class TimeScript : MonoBehaviour {
 			}
 		} else if (crisis [0].sprite != null) {
 			crisis [0].sprite = null;
+			crisis [1].sprite = null;
 			crisis_color [0].color = Color.white;
 			crisis_color [1].color = Color.white;
 			if (was_exp == false) {				

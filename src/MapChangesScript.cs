@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MapChangesScript : MonoBehaviour {
+
+	// The map's pop-up window.
+	public GameObject okno;
+}
