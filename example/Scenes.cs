@@ -118,6 +118,18 @@ public static class Scenes
 		return time;
 	}
 
+	// The event screen for global1.number_event: the answers' tick boxes and labels.
+	public static doneventscript Event()
+	{
+		doneventscript screen = Add ("Event").AddComponent<doneventscript> ();
+		for (int i = 0; i < screen.galka_stuk.Length; i++) {
+			screen.galka_stuk [i] = Add ("galka (" + i + ")");
+			screen.variants [i] = Text ("variant (" + i + ")", screen.gameObject);
+		}
+		Awake ();
+		return screen;
+	}
+
 	// Destroys the loaded scene's objects, as Unity does when it loads another scene.
 	public static void Unload()
 	{
