@@ -99,6 +99,13 @@ public partial class TimeScript : MonoBehaviour {
 			view.transform.GetChild (0).GetComponent<TextMesh> ().text = yug1.science_text [51];
 		}
 
+		// Month 13 rolls over, so month 13 of year Y becomes month 1 of year Y+1.
+		// It runs before Repaint, so that the date label shows the new month.
+		if (global1.data [20] == 13) {
+			global1.data [20] = 1;
+			global1.data[21]++;
+		}
+
 		Repaint (false);
 
 		if (global1.data [0] == 10 || global1.data [0] == 12 || global1.data [0] == 18) {
@@ -156,12 +163,6 @@ public partial class TimeScript : MonoBehaviour {
 			thishappened.GetComponent<ScienceHappenedScript> ().this_num = 10;
 			thishappened.GetComponent<ScienceHappenedScript> ().IsHappened ();
 
-		}
-
-		// Month 13 rolls over, so month 13 of year Y becomes month 1 of year Y+1.
-		if (global1.data [20] == 13) {
-			global1.data [20] = 1;
-			global1.data[21]++;
 		}
 
 		Recrisis ();

@@ -18,6 +18,7 @@ public class MapSceneTests
 		Assert.Equal ("Creator", time.view.GetComponent<EvetnnashScript> ().new_scene);
 		Assert.Equal (1, global1.data [20]);
 		Assert.Equal (1990, global1.data [21]);
+		Assert.Equal ("1.1.1990", time.date.text);
 		Assert.Equal (10, global1.data [135]);
 		Assert.Equal (1, global1.allcountries [15].Gosstroy);
 		Assert.Equal ("Map", SceneManager.GetActiveScene ().name);
