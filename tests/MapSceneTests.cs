@@ -11,6 +11,7 @@ public class MapSceneTests
 		Play.Yugo.yugcountries [0].is_independent = true;
 		Play.Yugo.yugcountries [7].is_independent = true;
 		global1.data [14] = 3;
+		global1.neizucheno = true;
 
 		TimeScript time = Scenes.Map ();
 
@@ -21,6 +22,8 @@ public class MapSceneTests
 		Assert.Equal ("1.1.1990", time.date.text);
 		Assert.Equal (10, global1.data [135]);
 		Assert.Equal (1, global1.allcountries [15].Gosstroy);
+		Assert.Equal ("New research is waiting.", time.thishappened.GetComponent<TextMesh> ().text);
+		Assert.Equal ("Slovenia", time.yug_little.labels [0].text);
 		Assert.Equal ("Map", SceneManager.GetActiveScene ().name);
 	}
 

@@ -15,7 +15,6 @@ namespace UnityEngine
 
 		public bool active {
 			get { return activeSelf; }
-			set { SetActive (value); }
 		}
 
 		public Transform transform { get; private set; }
@@ -32,7 +31,6 @@ namespace UnityEngine
 		{
 			T component = new T ();
 			component.gameObject = this;
-			component.name = name;
 			components.Add (component);
 			return component;
 		}
@@ -65,17 +63,16 @@ namespace UnityEngine
 
 		// Calls the method of that name, private ones too, on each MonoBehaviour of this object,
 		// as Unity sends Awake, Update and OnMouseDown.
-		public void SendMessage(string methodName, object value = null)
+		public void SendMessage(string methodName)
 		{
 			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-			object[] args = value == null ? new object[0] : new object[] { value };
 			foreach (Component component in components.ToArray ()) {
 				if (!(component is MonoBehaviour)) {
 					continue;
 				}
 				foreach (MethodInfo method in component.GetType ().GetMethods (flags)) {
-					if (method.Name == methodName && method.GetParameters ().Length == args.Length) {
-						method.Invoke (component, BindingFlags.DoNotWrapExceptions, null, args, null);
+					if (method.Name == methodName && method.GetParameters ().Length == 0) {
+						method.Invoke (component, BindingFlags.DoNotWrapExceptions, null, null, null);
 						break;
 					}
 				}
