@@ -377,7 +377,7 @@ public partial class TimeScript : MonoBehaviour
             global1.data[8] -= 1;
             global1.data[9] -= 2;
         }
-        else if (yug1.gameState.modifies[31] == 1)
+        if (yug1.gameState.modifies[31] == 1)
         {
             global1.data[4] += 1;
             global1.data[3] -= 1;

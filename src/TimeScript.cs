@@ -447,9 +447,9 @@ public partial class TimeScript : MonoBehaviour {
 			yug_little.Repaint ();
 		}
 
-		// A pending regionUnderAttack takes priority. Otherwise each queued slot found is moved
-		// into regionUnderAttack and who_attack, then reset to -1 to mark it consumed. Both paths
-		// open event 354 in the Event scene.
+		// A pending regionUnderAttack takes priority. Otherwise the first queued slot found is moved
+		// into regionUnderAttack and who_attack, then reset to -1 to mark it consumed; the others
+		// wait. Both paths open event 354 in the Event scene.
 		if (yug1.gameState.regionUnderAttack >= 0) {
 			global1.number_event = 354; //новое событие с атакой!	
 			SceneManager.LoadScene("Event");
@@ -463,6 +463,7 @@ public partial class TimeScript : MonoBehaviour {
 					yug1.gameState.whoAttacked [l] = -1;
 					global1.number_event = 354; //новое событие с атакой!	
 					SceneManager.LoadScene ("Event");
+					break;
 				}
 			}
 		}

@@ -114,6 +114,8 @@ public class MapSceneTests
 		Play.NewGame (51);
 		Play.Yugo.regionsAttacked [3] = 5;
 		Play.Yugo.whoAttacked [3] = 8;
+		Play.Yugo.regionsAttacked [6] = 2;
+		Play.Yugo.whoAttacked [6] = 4;
 
 		Scenes.Map ();
 
@@ -123,5 +125,7 @@ public class MapSceneTests
 		Assert.Equal (8, Play.Yugo.who_attack);
 		Assert.Equal (-1, Play.Yugo.regionsAttacked [3]);
 		Assert.Equal (-1, Play.Yugo.whoAttacked [3]);
+		Assert.Equal (2, Play.Yugo.regionsAttacked [6]);
+		Assert.Equal (4, Play.Yugo.whoAttacked [6]);
 	}
 }

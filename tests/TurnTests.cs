@@ -175,6 +175,21 @@ public class TurnTests
 	}
 
 	[Fact]
+	public void YugoModifies_Modifier31RunsBesideModifier30()
+	{
+		GlobalScript global1 = Play.NewGame (51);
+		global1.data [10] = 300;
+		Play.Yugo.modifies [30] = 1;
+		Play.Yugo.modifies [31] = 1;
+		TimeScript time = Scenes.Map ();
+
+		Play.Days (time, 1);
+
+		Assert.Equal (602, global1.data [4]);
+		Assert.Equal (301, global1.data [10]);
+	}
+
+	[Fact]
 	public void YugoEvents_StartsOneEventInItsSlot_AndTheClickOpensIt()
 	{
 		GlobalScript global1 = Play.NewGame (51);
@@ -206,5 +221,43 @@ public class TurnTests
 
 		Assert.True (time.events [15].activeSelf);
 		Assert.Equal (361, time.events [15].GetComponent<EventScript> ().number);
+	}
+
+	[Fact]
+	public void YugoEvents_Event317StartsOnce()
+	{
+		GlobalScript global1 = Play.NewGame (51);
+		global1.event_done [266] = true;
+		global1.data [4] = 1000;
+		TimeScript time = Scenes.Map ();
+
+		Play.Days (time, 1);
+		Assert.Equal (317, time.events [15].GetComponent<EventScript> ().number);
+		time.events [15].SendMessage ("OnMouseDown");
+
+		time = Scenes.Map ();
+		Play.Days (time, 1);
+		Assert.NotEqual (317, time.events [15].GetComponent<EventScript> ().number);
+	}
+
+	[Fact]
+	public void YugoEvents_CoupEventsWaitForSlot7()
+	{
+		// 427 may start on any day, 428 from 20 November 1991.
+		foreach (int month in new int[] { 4, 11 }) {
+			GlobalScript global1 = Play.NewGame (51, 20, month, 1991);
+			for (int i = 0; i < global1.event_done.Length; i++) {
+				global1.event_done [i] = i != 427 + month / 11;
+			}
+			global1.is_gkchp = true;
+			global1.allcountries [7].Gosstroy = 2;
+			TimeScript time = Scenes.Map ();
+			time.events [7].SetActive (true);
+			time.events [7].GetComponent<EventScript> ().Reset (62);
+
+			Play.Days (time, 1);
+
+			Assert.Equal (62, time.events [7].GetComponent<EventScript> ().number);
+		}
 	}
 }
