@@ -324,9 +324,7 @@ public partial class doneventscript : MonoBehaviour
 					Object.Destroy(galka_stuk[0]);
 					fake_text[0] = "We will not support the communists.";
 				}
-				// The middle term asks for data[0] to be both 51 and 49 at once, so it is always
-				// false. Only the first and last terms can enable option 1.
-				if ((global1.data[0] == 51 && global1.data[117] == 0 && global1.data[118] == 0) || (global1.data[0] == 51 && global1.data[116] == 1 && global1.data[0] == 49 && global1.data[118] == 1) || (global1.data[0] == 49 && global1.data[150] == 1))
+				if ((global1.data[0] == 51 && global1.data[117] == 0 && global1.data[118] == 0) || (global1.data[0] == 51 && global1.data[116] == 1 && global1.data[118] == 1) || (global1.data[0] == 49 && global1.data[150] == 1))
 				{
 					fake_text[1] = "Contact the nationalists and put pressure on them.";
 				}
@@ -448,9 +446,7 @@ public partial class doneventscript : MonoBehaviour
 				kolvo_variant = 3;
 				fake_text[0] = "Order law enforcement agencies to prevent such street actions.";
 				fake_text[1] = "Do nothing.";
-				// Uses >= where other events use ==. For data[0] == 51 all three comparisons hold,
-				// so a state of 51 is also tested on the flags checked for 50 and 49.
-				if ((global1.data[0] >= 51 && global1.data[117] == 0) || (global1.data[0] >= 50 && global1.data[138] == 0) || (global1.data[0] >= 49 && global1.data[150] == 1))
+				if ((global1.data[0] == 51 && global1.data[117] == 0) || (global1.data[0] == 50 && global1.data[138] == 0) || (global1.data[0] == 49 && global1.data[150] == 1))
 				{
 					Object.Destroy(galka_stuk[2]);
 					fake_text[2] = "We will not support traitors to the Motherland.";
@@ -462,9 +458,7 @@ public partial class doneventscript : MonoBehaviour
 				return true;
 			case 374:
 				kolvo_variant = 5;
-				// Same cumulative >= tests as the case above: higher state numbers also match the
-				// lower-numbered terms.
-				if ((global1.data[0] >= 51 && global1.data[118] == 0) || (global1.data[0] >= 50 && global1.data[136] == 0) || (global1.data[0] >= 49 && global1.data[148] != 1))
+				if ((global1.data[0] == 51 && global1.data[118] == 0) || (global1.data[0] == 50 && global1.data[136] == 0) || (global1.data[0] == 49 && global1.data[148] != 1))
 				{
 					fake_text[0] = "Support LCM.";
 				}
@@ -474,7 +468,7 @@ public partial class doneventscript : MonoBehaviour
 					// This is a Macedonian-language text kept the same in both language blocks.
 					fake_text[0] = "No to communism!";
 				}
-				if ((global1.data[0] >= 51 && global1.data[118] == 1) || (global1.data[0] >= 50 && global1.data[136] == 1) || (global1.data[0] >= 49 && global1.data[148] == 1))
+				if ((global1.data[0] == 51 && global1.data[118] == 1) || (global1.data[0] == 50 && global1.data[136] == 1) || (global1.data[0] == 49 && global1.data[148] == 1))
 				{
 					fake_text[1] = "Long live Great Macedonia, our choice is MNUF!";
 				}
@@ -685,7 +679,6 @@ public partial class doneventscript : MonoBehaviour
 			case 391:
 				kolvo_variant = 3;
 				// A refusal text here takes the place of option 0 and its control is destroyed.
-				// Note that the option 2 branch further on destroys galka_stuk[1], not [2].
 				if (global1.data[118] == 0 && global1.data[117] == 0)
 				{
 					Object.Destroy(galka_stuk[0]);
@@ -704,12 +697,9 @@ public partial class doneventscript : MonoBehaviour
 				{
 					fake_text[1] = "Jelačić is Croatia's enemy rather than its defender.";
 				}
-				// Destroys galka_stuk[1] a second time while setting the text of option 2. Its
-				// condition is the same as the one just above, so entry 1 has already been
-				// destroyed when this runs.
 				if (global1.data[118] == 1 && global1.data[116] == 1)
 				{
-					Object.Destroy(galka_stuk[1]);
+					Object.Destroy(galka_stuk[2]);
 					fake_text[2] = "We can't do this to a national hero.!";
 				}
 				else
@@ -1719,7 +1709,7 @@ public partial class doneventscript : MonoBehaviour
 				{
 					fake_text[0] = "It would be undemocratic to interfere with their will.";
 				}
-				else if (global1.data[8] >= 50 && global1.data[9] >= 50 && global1.data[119] == 2 && global1.data[9] == 51)
+				else if (global1.data[8] >= 50 && global1.data[9] >= 50 && global1.data[119] == 2 && global1.data[0] == 51)
 				{
 					fake_text[0] = "Tuđman lied. First, he hangs up the \"chessmen\", now he is arming himself. We must help the Serbs.";
 				}
@@ -1737,9 +1727,7 @@ public partial class doneventscript : MonoBehaviour
 					Object.Destroy(galka_stuk[1]);
 					fake_text[1] = "These Chetniks from JNA are not under our control.";
 				}
-				// This check runs unconditionally after the one above. It overwrites option 1 and
-				// may destroy galka_stuk[1] again, even when the first branch had enabled it.
-				if (global1.data[119] == 1 && global1.data[9] >= 100)
+				else if (global1.data[119] == 1 && global1.data[9] >= 100)
 				{
 					fake_text[1] = "Block all roads and stop the columns.";
 				}
@@ -3396,7 +3384,7 @@ public partial class doneventscript : MonoBehaviour
 					Object.Destroy(galka_stuk[0]);
 					fake_text[0] = "Мы не будем поддерживать коммунистов.";
 				}
-				if ((global1.data[0] == 51 && global1.data[117] == 0 && global1.data[118] == 0) || (global1.data[0] == 51 && global1.data[116] == 1 && global1.data[0] == 49 && global1.data[118] == 1) || (global1.data[0] == 49 && global1.data[150] == 1))
+				if ((global1.data[0] == 51 && global1.data[117] == 0 && global1.data[118] == 0) || (global1.data[0] == 51 && global1.data[116] == 1 && global1.data[118] == 1) || (global1.data[0] == 49 && global1.data[150] == 1))
 				{
 					fake_text[1] = "Связаться с националистами и надавить на них.";
 				}
@@ -3514,7 +3502,7 @@ public partial class doneventscript : MonoBehaviour
 				kolvo_variant = 3;
 				fake_text[0] = "Приказать органам правопорядка препятствовать подобным уличным брожениям.";
 				fake_text[1] = "Ничего не делать.";
-				if ((global1.data[0] >= 51 && global1.data[117] == 0) || (global1.data[0] >= 50 && global1.data[138] == 0) || (global1.data[0] >= 49 && global1.data[150] == 1))
+				if ((global1.data[0] == 51 && global1.data[117] == 0) || (global1.data[0] == 50 && global1.data[138] == 0) || (global1.data[0] == 49 && global1.data[150] == 1))
 				{
 					Object.Destroy(galka_stuk[2]);
 					fake_text[2] = "Мы не будем поддерживать предателей Родины.";
@@ -3526,7 +3514,7 @@ public partial class doneventscript : MonoBehaviour
 				return true;
 			case 374:
 				kolvo_variant = 5;
-				if ((global1.data[0] >= 51 && global1.data[118] == 0) || (global1.data[0] >= 50 && global1.data[136] == 0) || (global1.data[0] >= 49 && global1.data[148] != 1))
+				if ((global1.data[0] == 51 && global1.data[118] == 0) || (global1.data[0] == 50 && global1.data[136] == 0) || (global1.data[0] == 49 && global1.data[148] != 1))
 				{
 					fake_text[0] = "Поддержать СКМ.";
 				}
@@ -3535,7 +3523,7 @@ public partial class doneventscript : MonoBehaviour
 					Object.Destroy(galka_stuk[0]);
 					fake_text[0] = "Стоп на комунизмот!";
 				}
-				if ((global1.data[0] >= 51 && global1.data[118] == 1) || (global1.data[0] >= 50 && global1.data[136] == 1) || (global1.data[0] >= 49 && global1.data[148] == 1))
+				if ((global1.data[0] == 51 && global1.data[118] == 1) || (global1.data[0] == 50 && global1.data[136] == 1) || (global1.data[0] == 49 && global1.data[148] == 1))
 				{
 					fake_text[1] = "Да здравствует Великая Македония, наш выбор — ФМНЕ!";
 				}
@@ -3765,7 +3753,7 @@ public partial class doneventscript : MonoBehaviour
 				}
 				if (global1.data[118] == 1 && global1.data[116] == 1)
 				{
-					Object.Destroy(galka_stuk[1]);
+					Object.Destroy(galka_stuk[2]);
 					fake_text[2] = "Мы не можем так обойтись с национальным героем!";
 				}
 				else
@@ -4771,7 +4759,7 @@ public partial class doneventscript : MonoBehaviour
 				{
 					fake_text[0] = "Будет недемократично мешать их волеизъявлению.";
 				}
-				else if (global1.data[8] >= 50 && global1.data[9] >= 50 && global1.data[119] == 2 && global1.data[9] == 51)
+				else if (global1.data[8] >= 50 && global1.data[9] >= 50 && global1.data[119] == 2 && global1.data[0] == 51)
 				{
 					fake_text[0] = "Туджман заврался. Сначала “шаховницы” развешивает, теперь вооружается. Надо помочь сербам.";
 				}

@@ -4,10 +4,14 @@ using Xunit;
 
 public class EventScreenTests
 {
-	private static doneventscript Open(int scenario, int number_event, int language = 0)
+	// data: pairs of an index into global1.data and its value, set before the screen opens.
+	private static doneventscript Open(int scenario, int number_event, int language = 0, params int[] data)
 	{
 		Play.NewGame (scenario, language: language).number_event = number_event;
 		Play.Global.data [9] = 100;
+		for (int i = 0; i < data.Length; i += 2) {
+			Play.Global.data [data [i]] = data [i + 1];
+		}
 		return Scenes.Event ();
 	}
 
@@ -55,5 +59,47 @@ public class EventScreenTests
 	{
 		Assert.Empty (Shown (Open (51, 367)));
 		Assert.Empty (Shown (Open (5, 361)));
+	}
+
+	[Fact]
+	public void Event274_OffersEachAnswerThatTheStateCanTake()
+	{
+		for (int language = 0; language <= 1; language++) {
+			doneventscript screen = Open (51, 274, language, 119, 2);
+			Assert.True (screen.galka_stuk [0].activeSelf);
+			Assert.StartsWith (language == 0 ? "Tuđman lied." : "Туджман заврался.", screen.variants [0].text);
+
+			screen = Open (51, 274, language, 116, 1, 118, 1);
+			Assert.True (screen.galka_stuk [1].activeSelf);
+			Assert.StartsWith (language == 0 ? "Try to put pressure" : "Попытаться надавить", screen.variants [1].text);
+		}
+	}
+
+	[Fact]
+	public void Event362_Scenario51WithData116And118_OffersAnswer2()
+	{
+		for (int language = 0; language <= 1; language++) {
+			doneventscript screen = Open (51, 362, language, 116, 1, 118, 1);
+			Assert.True (screen.galka_stuk [1].activeSelf);
+		}
+	}
+
+	[Fact]
+	public void Event373And374_ReadOnlyTheFlagsOfThePlayersState()
+	{
+		for (int language = 0; language <= 1; language++) {
+			Assert.True (Open (51, 373, language, 117, 1).galka_stuk [2].activeSelf);
+			Assert.False (Open (51, 374, language, 118, 1).galka_stuk [0].activeSelf);
+			Assert.False (Open (51, 374, language, 136, 1).galka_stuk [1].activeSelf);
+		}
+	}
+
+	[Fact]
+	public void Event391_RefusedAnswer3LosesItsTickBox()
+	{
+		for (int language = 0; language <= 1; language++) {
+			doneventscript screen = Open (51, 391, language, 116, 1, 118, 1);
+			Assert.False (screen.galka_stuk [2].activeSelf);
+		}
 	}
 }
