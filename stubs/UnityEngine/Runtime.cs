@@ -83,7 +83,7 @@ namespace UnityEngine
 		public static float deltaTime;
 	}
 
-	// TimeScript.2.cs names it in a using alias and calls nothing on it.
+	// TimeScript.YugoModifiesChanges.cs names it in a using alias and calls nothing on it.
 	public static class Random
 	{
 	}
@@ -91,7 +91,7 @@ namespace UnityEngine
 
 namespace UnityEngine.Audio
 {
-	// TimeScript.2.cs imports this namespace and uses nothing in it.
+	// TimeScript.YugoModifiesChanges.cs imports this namespace and uses nothing in it.
 	public class AudioMixer : Object
 	{
 	}
