@@ -25,7 +25,7 @@ public partial class TimeScript : MonoBehaviour {
 	private GameObject achieves;
 
 	public GameObject crisis_show;
-	private bool donedone = false;
+	private bool special_checked = false;
 	public bool izuchenp = false;
 	private int sci_num = 0;
 
@@ -135,12 +135,12 @@ public partial class TimeScript : MonoBehaviour {
 
 		if (global1.data [0] == 5 && global1.data [59] == 1) {
 			special [0].SetActive (true);
-			// Setting donedone here keeps the one-time banner check at the end of Recrisis from
+			// Setting special_checked here keeps the one-time banner check at the end of Recrisis from
 			// running again on this load.
-			donedone = true;
+			special_checked = true;
 		} else if ((global1.data [0] == 6 || global1.data[0]==49 || global1.data[0]==50 || global1.data[0]==51) && global1.data [59] == 2 || (global1.allcountries[6].paths == 4 && global1.event_done[1067])) {
 			special [1].SetActive (true);
-			donedone = true;
+			special_checked = true;
 		} else if (special [0].activeSelf) {
 			special [0].SetActive (false);
 		} else if (special [1].activeSelf) {
@@ -181,7 +181,7 @@ public partial class TimeScript : MonoBehaviour {
 			if (global1.data [19] > System.DateTime.DaysInMonth (global1.data [21], global1.data [20])) {
 				global1.data [19] = 1;
 				global1.data [20]++;
-				Autosasvemethod ();
+				Autosave ();
 				goto_economy.OnMouseDown ();
 				return;
 			}
@@ -198,7 +198,7 @@ public partial class TimeScript : MonoBehaviour {
 		date.text = global1.data [19] + "." + global1.data [20] + "." + global1.data [21];
 	}
 
-	private void Autosasvemethod(){
+	private void Autosave(){
 		// The game is paused before saving. Slot 1 is used normally and slot 5 in iron_and_blood
 		// mode.
 		goto_pause.OnMouseDown ();
@@ -512,7 +512,7 @@ public partial class TimeScript : MonoBehaviour {
 
 	private void Recrisis()
 	{
-		bool was_exp =false;
+		bool crisis_shown =false;
 
 		for (int i = 0; i < re_war.Length; i++) {
 			re_war [i].Repaint ();
@@ -522,20 +522,20 @@ public partial class TimeScript : MonoBehaviour {
 		if (global1.data [3] + global1.data [22] / 100 <= 300) {
 			crisis [2].sprite = global1.crisis;
 			crisis_color [2].color = Color.red;
-			// was_exp lets only the first crisis found in this call set the banner. Later crises
+			// crisis_shown lets only the first crisis found in this call set the banner. Later crises
 			// do not overwrite it, and a crisis that clears afterwards does not hide it.
-			if (was_exp == false) {
+			if (crisis_shown == false) {
 				
 				crisis_show.SetActive (true);
 				crisis_show.GetComponent<SpriteRenderer> ().sprite = crisis_spr [0];
 				crisis_show.GetComponent<OkoshkoScript> ().text = "Народные беспорядки";
 				crisis_show.GetComponent<OkoshkoScript> ().text_en = "People's riots";
-				was_exp = true;
+				crisis_shown = true;
 			}
 		} else if (crisis [2].sprite != null) {
 			crisis [2].sprite = null;
 			crisis_color [2].color = Color.white;
-			if (was_exp == false) {				
+			if (crisis_shown == false) {				
 				crisis_show.SetActive (false);
 			}
 		}
@@ -555,30 +555,30 @@ public partial class TimeScript : MonoBehaviour {
 				crisis [3].sprite = global1.crisis;
 				crisis_color [2].color = Color.red;
 				crisis_color [3].color = Color.red;
-				if (was_exp == false) {
+				if (crisis_shown == false) {
 					
 					crisis_show.SetActive (true);
 					crisis_show.GetComponent<SpriteRenderer> ().sprite = crisis_spr [0];
 					crisis_show.GetComponent<OkoshkoScript> ().text = "Народные беспорядки";
 					crisis_show.GetComponent<OkoshkoScript> ().text_en = "People's riots";
-					was_exp = true;
+					crisis_shown = true;
 				}
 			} else if (global1.data [4] - global1.data [22] / 10 >= 840) {
 				crisis [3].sprite = global1.crisis;
 				crisis_color [3].color = Color.red;
-				if (was_exp == false) {
+				if (crisis_shown == false) {
 					
 					crisis_show.SetActive (true);
 					crisis_show.GetComponent<SpriteRenderer> ().sprite = crisis_spr [0];
 					crisis_show.GetComponent<OkoshkoScript> ().text = "Народные беспорядки";
 					crisis_show.GetComponent<OkoshkoScript> ().text_en = "People's riots";
-					was_exp = true;
+					crisis_shown = true;
 				}
 			}
 		} else if (crisis [3].sprite != null) {
 			crisis [3].sprite = null;
 			crisis_color [3].color = Color.white;
-			if (was_exp == false) {				
+			if (crisis_shown == false) {				
 				crisis_show.SetActive (false);
 			}
 		}
@@ -588,26 +588,26 @@ public partial class TimeScript : MonoBehaviour {
 			if (global1.data [1] < 400) {
 				crisis [0].sprite = global1.crisis;
 				crisis_color [0].color = Color.red;
-				if (was_exp == false) {
+				if (crisis_shown == false) {
 					
 					crisis_show.SetActive (true);
 					crisis_show.GetComponent<SpriteRenderer> ().sprite = crisis_spr [1];
 					crisis_show.GetComponent<OkoshkoScript> ().text = "Волнения в Партии";
 					crisis_show.GetComponent<OkoshkoScript> ().text_en = "Unrest in the Party";
-					was_exp = true;
+					crisis_shown = true;
 				}
 			} else if (global1.data [1] < 550 && global1.data [2] + global1.data [22] / 5 <= 550) {
 				crisis [0].sprite = global1.crisis;
 				crisis_color [0].color = Color.red;
 				crisis [1].sprite = global1.crisis;
 				crisis_color [1].color = Color.red;
-				if (was_exp == false) {
+				if (crisis_shown == false) {
 					
 					crisis_show.SetActive (true);
 					crisis_show.GetComponent<SpriteRenderer> ().sprite = crisis_spr [1];
 					crisis_show.GetComponent<OkoshkoScript> ().text = "Волнения в Партии";
 					crisis_show.GetComponent<OkoshkoScript> ().text_en = "Unrest in the Party";
-					was_exp = true;
+					crisis_shown = true;
 				}
 			}
 		} else if (crisis [0].sprite != null) {
@@ -615,18 +615,18 @@ public partial class TimeScript : MonoBehaviour {
 			crisis [1].sprite = null;
 			crisis_color [0].color = Color.white;
 			crisis_color [1].color = Color.white;
-			if (was_exp == false) {				
+			if (crisis_shown == false) {				
 				crisis_show.SetActive (false);
 			}
 		}
 		// This runs once per load and is skipped when Awake has already shown a banner.
-		if (donedone == false) {
+		if (special_checked == false) {
 			if (global1.data [0] == 5 && global1.data [59] == 1) {
 				special [0].SetActive (true);
 			} else if (global1.data [0] == 6 && global1.data [59] == 2) {
 				special [1].SetActive (true);
 			}
-			donedone = true;
+			special_checked = true;
 		}
 	}
 

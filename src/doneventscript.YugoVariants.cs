@@ -420,18 +420,18 @@ public partial class doneventscript : MonoBehaviour
 					fake_text[0] = "We're not rich enough to do that.";
 				}
 				// Counts every state whose isOVD flag is set, across all of allcountries.
-				int num = 0;
+				int ovd_count = 0;
 				for (int i = 0; i < global1.allcountries.Length; i++)
 				{
 					if (global1.allcountries[i].isOVD)
 					{
-						num++;
+						ovd_count++;
 					}
 				}
 				// Each counted state lowers the threshold by 10. For example, with 7 such states
 				// data[9] must reach 400 - 70 = 330. With 40 or more it drops to 0 or below, and
 				// any non-negative data[9] passes.
-				if (global1.data[9] >= 400 - num * 10)
+				if (global1.data[9] >= 400 - ovd_count * 10)
 				{
 					fake_text[1] = "It's time to denounce the Treaty of Osimo!";
 				}
@@ -3479,15 +3479,15 @@ public partial class doneventscript : MonoBehaviour
 					Object.Destroy(galka_stuk[0]);
 					fake_text[0] = "Мы не настолько богаты, чтобы это сделать.";
 				}
-				int num = 0;
+				int ovd_count = 0;
 				for (int i = 0; i < global1.allcountries.Length; i++)
 				{
 					if (global1.allcountries[i].isOVD)
 					{
-						num++;
+						ovd_count++;
 					}
 				}
-				if (global1.data[9] >= 400 - num * 10)
+				if (global1.data[9] >= 400 - ovd_count * 10)
 				{
 					fake_text[1] = "Пришло время денонсировать Озимский договор!";
 				}
