@@ -36,11 +36,11 @@ public static class Scenes
 		yug1.science_text [109] = "Republic of Kosova";
 		yug1.science_text [111] = "Free Montenegro";
 		yug1.science_text [112] = "Albanian Kosovo";
-		for (int i = 0; i < 12; i++) {
+		for (int i = 0; i < republics.Length; i++) {
 			YugoCountry country = yug1.gameState.yugcountries [i];
 			country.name = republics [i];
 			country.is_exist = true;
-			for (int j = 0; j < 12; j++) {
+			for (int j = 0; j < country.peace_with.Length; j++) {
 				country.peace_with [j] = true;
 			}
 			yug1.gameState.yugregions [i].owner = i;

@@ -39,7 +39,7 @@ public class MapSceneTests
 
 		TimeScript time = Scenes.Map ();
 
-		for (int i = 0; i < 5; i++) {
+		for (int i = 0; i < time.crisis.Length; i++) {
 			Assert.Same (global1.crisis, time.crisis [i].sprite);
 			Assert.Equal (Color.red, time.crisis_color [i].color);
 		}
@@ -55,7 +55,7 @@ public class MapSceneTests
 		global1.data [4] = 600;
 		Play.Days (time, 1);
 
-		for (int i = 0; i < 5; i++) {
+		for (int i = 0; i < time.crisis.Length; i++) {
 			Assert.Null (time.crisis [i].sprite);
 			Assert.Equal (Color.white, time.crisis_color [i].color);
 		}
